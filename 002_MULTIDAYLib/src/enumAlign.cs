@@ -1,0 +1,9 @@
+namespace MULTIDAYLib
+{
+    public enum enumAlign
+    {
+        AlignLeft,
+        AlignRight,
+        AlignCenter
+    }
+}

@@ -1,0 +1,10 @@
+namespace MULTIDAYLib
+{
+    public enum enumBorder
+    {
+        BorderRegular,
+        BorderNone,
+        BorderRaised,
+        BorderLowered
+    }
+}

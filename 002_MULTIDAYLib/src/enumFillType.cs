@@ -1,0 +1,17 @@
+namespace MULTIDAYLib
+{
+    public enum enumFillType
+    {
+        FillSolid,
+        FillHorizontal,
+        FillVertical,
+        FillDiagonal,
+        FillRevDiag,
+        FillHorzBump,
+        FillVertBump,
+        FillDiamond,
+        FillPyramid,
+        FillCircle,
+        FillEllipse
+    }
+}

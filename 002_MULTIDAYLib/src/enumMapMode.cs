@@ -1,0 +1,12 @@
+namespace MULTIDAYLib
+{
+    public enum enumMapMode
+    {
+        MapText,
+        MapLoEnglish,
+        MapHiEnglish,
+        MapLoMetric,
+        MapHiMetric,
+        MapTwips
+    }
+}

@@ -1,0 +1,8 @@
+namespace MULTIDAYLib
+{
+    public enum enumMoveType
+    {
+        MoveStandard,
+        MoveAdvanced
+    }
+}

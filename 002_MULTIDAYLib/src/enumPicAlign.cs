@@ -1,0 +1,8 @@
+namespace MULTIDAYLib
+{
+    public enum enumPicAlign
+    {
+        AlignPicLeft,
+        AlignPicRight
+    }
+}

@@ -1,0 +1,8 @@
+namespace MULTIDAYLib
+{
+    public enum enumTitlePosn
+    {
+        TitleLeft,
+        TitleTop
+    }
+}

@@ -1,0 +1,11 @@
+namespace MULTIDAYLib
+{
+    public enum enumUnits
+    {
+        Minutes_5,
+        Minutes_10,
+        Minutes_15,
+        Minutes_30,
+        Minutes_60
+    }
+}

@@ -1,0 +1,305 @@
+/*
+ * Receives calls on the _DctCalendarEvents interface and forwards each one to its own delegate
+ * field, one field per event. Every event method checks its field and, if it is set, invokes it
+ * with the arguments it was given, so the host only needs to assign the delegates it cares about.
+ * The constructor clears the cookie and every delegate field, so no event is handled until a
+ * delegate is stored. ClassInterfaceType.None means COM sees the object only through the
+ * interfaces it implements, and the internal constructor limits creation to this assembly.
+ */
+using System;
+using System.Runtime.InteropServices.ComTypes;
+using System.Runtime.InteropServices;
+
+namespace CTCALENDARLib
+{
+	/// <summary>
+	/// C#COMのイベント受信用ヘルパー
+	/// </summary>
+	[ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FHidden)]
+	public sealed partial class _DctCalendarEvents_SinkHelper : _DctCalendarEvents
+	{
+		#region _DctCalendarEvents メンバ
+
+		/// <summary>
+		/// Clickイベントハンドラ
+		/// 委譲メソッドを呼び出します。
+		/// </summary>
+		public void Click()
+		{
+			// 委譲メソッドがあったら呼び出す。
+			if (m_ClickDelegate != null) m_ClickDelegate();
+		}
+
+		/// <summary>
+		/// DblClickイベントハンドラ
+		/// 委譲メソッドを呼び出します。
+		/// </summary>
+		public void DblClick()
+		{
+			// 委譲メソッドがあったら呼び出す。
+			if (m_DblClickDelegate != null) m_DblClickDelegate();
+		}
+
+		/// <summary>
+		/// KeyDownイベントハンドラ
+		/// 委譲メソッドを呼び出します。
+		/// </summary>
+		public void KeyDown(ref Int16 a, Int16 b)
+		{
+			// 委譲メソッドがあったら呼び出す。
+			if (m_KeyDownDelegate != null) m_KeyDownDelegate(ref a, b);
+		}
+
+		/// <summary>
+		/// KeyPressイベントハンドラ
+		/// 委譲メソッドを呼び出します。
+		/// </summary>
+		public void KeyPress(ref Int16 a)
+		{
+			// 委譲メソッドがあったら呼び出す。
+			if (m_KeyPressDelegate != null) m_KeyPressDelegate(ref a);
+		}
+
+		/// <summary>
+		/// KeyUpイベントハンドラ
+		/// 委譲メソッドを呼び出します。
+		/// </summary>
+		public void KeyUp(ref Int16 a, Int16 b)
+		{
+			// 委譲メソッドがあったら呼び出す。
+			if (m_KeyUpDelegate != null) m_KeyUpDelegate(ref a, b);
+		}
+
+		/// <summary>
+		/// MouseDownイベントハンドラ
+		/// 委譲メソッドを呼び出します。
+		/// </summary>
+		public void MouseDown(Int16 a, Int16 b, Int32 c, Int32 d)
+		{
+			// 委譲メソッドがあったら呼び出す。
+			if (m_MouseDownDelegate != null) m_MouseDownDelegate(a, b, c, d);
+		}
+
+		/// <summary>
+		/// MouseMoveイベントハンドラ
+		/// 委譲メソッドを呼び出します。
+		/// </summary>
+		public void MouseMove(Int16 a, Int16 b, Int32 c, Int32 d)
+		{
+			// 委譲メソッドがあったら呼び出す。
+			if (m_MouseMoveDelegate != null) m_MouseMoveDelegate(a, b, c, d);
+		}
+
+		/// <summary>
+		/// MouseUpイベントハンドラ
+		/// 委譲メソッドを呼び出します。
+		/// </summary>
+		public void MouseUp(Int16 a, Int16 b, Int32 c, Int32 d)
+		{
+			// 委譲メソッドがあったら呼び出す。
+			if (m_MouseUpDelegate != null) m_MouseUpDelegate(a, b, c, d);
+		}
+
+		/// <summary>
+		/// SetTipsイベントハンドラ
+		/// 委譲メソッドを呼び出します。
+		/// </summary>
+		public void SetTips(Int16 a, Int32 b)
+		{
+			// 委譲メソッドがあったら呼び出す。
+			if (m_SetTipsDelegate != null) m_SetTipsDelegate(a, b);
+		}
+
+		/// <summary>
+		/// CtrlErrorイベントハンドラ
+		/// 委譲メソッドを呼び出します。
+		/// </summary>
+		public void CtrlError(Int16 a, Int16 b)
+		{
+			// 委譲メソッドがあったら呼び出す。
+			if (m_CtrlErrorDelegate != null) m_CtrlErrorDelegate(a, b);
+		}
+
+		/// <summary>
+		/// DateClickイベントハンドラ
+		/// 委譲メソッドを呼び出します。
+		/// </summary>
+		public void DateClick(Int32 a)
+		{
+			// 委譲メソッドがあったら呼び出す。
+			if (m_DateClickDelegate != null) m_DateClickDelegate(a);
+		}
+
+		/// <summary>
+		/// DateDblClickイベントハンドラ
+		/// 委譲メソッドを呼び出します。
+		/// </summary>
+		public void DateDblClick(Int32 a)
+		{
+			// 委譲メソッドがあったら呼び出す。
+			if (m_DateDblClickDelegate != null) m_DateDblClickDelegate(a);
+		}
+
+		/// <summary>
+		/// DateChangeイベントハンドラ
+		/// 委譲メソッドを呼び出します。
+		/// </summary>
+		public void DateChange(Int32 a)
+		{
+			// 委譲メソッドがあったら呼び出す。
+			if (m_DateChangeDelegate != null) m_DateChangeDelegate(a);
+		}
+
+		/// <summary>
+		/// DateOverイベントハンドラ
+		/// 委譲メソッドを呼び出します。
+		/// </summary>
+		public void DateOver(Int32 a)
+		{
+			// 委譲メソッドがあったら呼び出す。
+			if (m_DateOverDelegate != null) m_DateOverDelegate(a);
+		}
+
+		/// <summary>
+		/// FirstDrawイベントハンドラ
+		/// 委譲メソッドを呼び出します。
+		/// </summary>
+		public void FirstDraw()
+		{
+			// 委譲メソッドがあったら呼び出す。
+			if (m_FirstDrawDelegate != null) m_FirstDrawDelegate();
+		}
+
+		/// <summary>
+		/// RightClickイベントハンドラ
+		/// 委譲メソッドを呼び出します。
+		/// </summary>
+		public void RightClick(Int32 a)
+		{
+			// 委譲メソッドがあったら呼び出す。
+			if (m_RightClickDelegate != null) m_RightClickDelegate(a);
+		}
+
+		/// <summary>
+		/// StartDragOutイベントハンドラ
+		/// 委譲メソッドを呼び出します。
+		/// </summary>
+		public void StartDragOut()
+		{
+			// 委譲メソッドがあったら呼び出す。
+			if (m_StartDragOutDelegate != null) m_StartDragOutDelegate();
+		}
+
+		/// <summary>
+		/// HeaderClickイベントハンドラ
+		/// 委譲メソッドを呼び出します。
+		/// </summary>
+		public void HeaderClick(Int16 a)
+		{
+			// 委譲メソッドがあったら呼び出す。
+			if (m_HeaderClickDelegate != null) m_HeaderClickDelegate(a);
+		}
+
+		/// <summary>
+		/// DropDateイベントハンドラ
+		/// 委譲メソッドを呼び出します。
+		/// </summary>
+		public void DropDate(Int32 a, Int16 b)
+		{
+			// 委譲メソッドがあったら呼び出す。
+			if (m_DropDateDelegate != null) m_DropDateDelegate(a, b);
+		}
+
+		/// <summary>
+		/// PreEditイベントハンドラ
+		/// 委譲メソッドを呼び出します。
+		/// </summary>
+		public void PreEdit(Int32 a)
+		{
+			// 委譲メソッドがあったら呼び出す。
+			if (m_PreEditDelegate != null) m_PreEditDelegate(a);
+		}
+
+		/// <summary>
+		/// KillEditイベントハンドラ
+		/// 委譲メソッドを呼び出します。
+		/// </summary>
+		public void KillEdit(Int32 a)
+		{
+			// 委譲メソッドがあったら呼び出す。
+			if (m_KillEditDelegate != null) m_KillEditDelegate(a);
+		}
+
+		/// <summary>
+		/// EditChangeイベントハンドラ
+		/// 委譲メソッドを呼び出します。
+		/// </summary>
+		public void EditChange(Int32 a, String b)
+		{
+			// 委譲メソッドがあったら呼び出す。
+			if (m_EditChangeDelegate != null) m_EditChangeDelegate(a, b);
+		}
+
+		/// <summary>
+		/// PrePrintイベントハンドラ
+		/// 委譲メソッドを呼び出します。
+		/// </summary>
+		public void PrePrint(Int16 a, Int16 b)
+		{
+			// 委譲メソッドがあったら呼び出す。
+			if (m_PrePrintDelegate != null) m_PrePrintDelegate(a, b);
+		}
+
+		#endregion
+
+		/// <summary>
+		/// コンストラクタ
+		/// クッキーと委譲メソッドを初期化します。
+		/// </summary>
+		internal _DctCalendarEvents_SinkHelper()
+		{
+			// The cookie starts at zero, and the constructor gives it no other value, so it stays
+			// zero until code assigns it.
+			m_dwCookie = 0;
+			// Every handler field starts null, and each event method checks its field before
+			// calling it. An event raised before the host attaches a handler therefore does
+			// nothing rather than throwing.
+			m_ClickDelegate = null;
+			m_DblClickDelegate = null;
+			// KeyDown, KeyPress and KeyUp pass their first argument by ref. A value the handler
+			// writes to it goes back through the event method's own ref parameter to whatever
+			// raised the event.
+			m_KeyDownDelegate = null;
+			m_KeyPressDelegate = null;
+			m_KeyUpDelegate = null;
+			// The three mouse handlers get the same four arguments, two Int16 values and then two
+			// Int32 values, unchanged and in the same order.
+			m_MouseDownDelegate = null;
+			m_MouseMoveDelegate = null;
+			m_MouseUpDelegate = null;
+			m_SetTipsDelegate = null;
+			m_CtrlErrorDelegate = null;
+			// Each date handler gets a single Int32 that is passed straight through; the sink
+			// neither reads nor converts it.
+			m_DateClickDelegate = null;
+			m_DateDblClickDelegate = null;
+			m_DateChangeDelegate = null;
+			m_DateOverDelegate = null;
+			m_FirstDrawDelegate = null;
+			m_RightClickDelegate = null;
+			// StartDragOut and FirstDraw take no arguments, so their delegates are called with
+			// none.
+			m_StartDragOutDelegate = null;
+			m_HeaderClickDelegate = null;
+			m_DropDateDelegate = null;
+			m_PreEditDelegate = null;
+			m_KillEditDelegate = null;
+			// EditChange is the only event that carries a String, and it hands on the same
+			// reference, null included, without checking it.
+			m_EditChangeDelegate = null;
+			// Setting a field back to null, here or later, detaches that handler, and the matching
+			// event method then returns without doing anything.
+			m_PrePrintDelegate = null;
+		}
+	}
+}

@@ -1729,5 +1729,33 @@ namespace MULTIDAYLib {
             // Dispose has returned.
             System.GC.SuppressFinalize(this);
         }
+
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        /// <summary>
+        /// Ends every registration still listed and releases the connection point. Being cleanup, it
+        /// lets no exception out.
+        /// </summary>
+#pragma warning disable 114, 465
+        public void Finalize() {
+#pragma warning restore 114, 465
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((m_ConnectionPoint != null)) {
+                    int cnt = m_aEventSinkHelpers.Count;
+                    for (int index = 0; (index < cnt); index = (index + 1)) {
+                        _DMultiDayEvents_SinkHelper helper = ((_DMultiDayEvents_SinkHelper)(m_aEventSinkHelpers[index]));
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (System.Exception) {
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
     }
 }

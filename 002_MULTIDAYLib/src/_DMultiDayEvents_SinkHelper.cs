@@ -303,5 +303,36 @@ namespace MULTIDAYLib
             m_FirstDrawDelegate = null;
             m_TimeDblClickDelegate = null;
         }
+
+        internal int m_dwCookie;
+        internal _DMultiDayEvents_ClickEventHandler m_ClickDelegate;
+        internal _DMultiDayEvents_DblClickEventHandler m_DblClickDelegate;
+        internal _DMultiDayEvents_KeyDownEventHandler m_KeyDownDelegate;
+        internal _DMultiDayEvents_KeyPressEventHandler m_KeyPressDelegate;
+        internal _DMultiDayEvents_KeyUpEventHandler m_KeyUpDelegate;
+        internal _DMultiDayEvents_MouseDownEventHandler m_MouseDownDelegate;
+        internal _DMultiDayEvents_MouseMoveEventHandler m_MouseMoveDelegate;
+        internal _DMultiDayEvents_MouseUpEventHandler m_MouseUpDelegate;
+        internal _DMultiDayEvents_CtrlErrorEventHandler m_CtrlErrorDelegate;
+        internal _DMultiDayEvents_ColorLineEventHandler m_ColorLineDelegate;
+        internal _DMultiDayEvents_AppSelectEventHandler m_AppSelectDelegate;
+        internal _DMultiDayEvents_AppUnSelectEventHandler m_AppUnSelectDelegate;
+        internal _DMultiDayEvents_AppPreSelectEventHandler m_AppPreSelectDelegate;
+        internal _DMultiDayEvents_TextChangeEventHandler m_TextChangeDelegate;
+        internal _DMultiDayEvents_AppDblClickEventHandler m_AppDblClickDelegate;
+        internal _DMultiDayEvents_TimeSelectEventHandler m_TimeSelectDelegate;
+        internal _DMultiDayEvents_StartDragOutEventHandler m_StartDragOutDelegate;
+        internal _DMultiDayEvents_AddAppointmentEventHandler m_AddAppointmentDelegate;
+        internal _DMultiDayEvents_AppChangedEventHandler m_AppChangedDelegate;
+        internal _DMultiDayEvents_TimeChangeEventHandler m_TimeChangeDelegate;
+        internal _DMultiDayEvents_AppPreDropEventHandler m_AppPreDropDelegate;
+        internal _DMultiDayEvents_DropListEventHandler m_DropListDelegate;
+        internal _DMultiDayEvents_DrawCompleteEventHandler m_DrawCompleteDelegate;
+        internal _DMultiDayEvents_DisplayMenuEventHandler m_DisplayMenuDelegate;
+        internal _DMultiDayEvents_VertScrollEventHandler m_VertScrollDelegate;
+        internal _DMultiDayEvents_HorzScrollEventHandler m_HorzScrollDelegate;
+        internal _DMultiDayEvents_PrePrintEventHandler m_PrePrintDelegate;
+        internal _DMultiDayEvents_FirstDrawEventHandler m_FirstDrawDelegate;
+        internal _DMultiDayEvents_TimeDblClickEventHandler m_TimeDblClickDelegate;
     }
 }

@@ -1575,6 +1575,40 @@ namespace CTCALENDARLib
             // for finalization.
             System.GC.SuppressFinalize(this);
         }
+
+        private IConnectionPointContainer m_ConnectionPointContainer;
+        private IConnectionPoint m_ConnectionPoint;
+        private ArrayList m_aEventSinkHelpers;
+        /// <summary>
+        /// Ends every registration still listed and releases the connection point. Being cleanup, it
+        /// lets no exception out.
+        /// </summary>
+#pragma warning disable 114, 465
+        public void Finalize()
+#pragma warning restore 114, 465
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if ((m_ConnectionPoint != null))
+                {
+                    int cnt = m_aEventSinkHelpers.Count;
+                    for (int index = 0; (index < cnt); index = (index + 1))
+                    {
+                        _DctCalendarEvents_SinkHelper helper = ((_DctCalendarEvents_SinkHelper)(m_aEventSinkHelpers[index]));
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (Exception)
+            {
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
     }
 }
 #pragma warning restore 1591

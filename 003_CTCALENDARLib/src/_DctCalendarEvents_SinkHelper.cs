@@ -301,5 +301,30 @@ namespace CTCALENDARLib
 			// event method then returns without doing anything.
 			m_PrePrintDelegate = null;
 		}
+
+		internal int m_dwCookie;
+		internal _DctCalendarEvents_ClickEventHandler m_ClickDelegate;
+		internal _DctCalendarEvents_DblClickEventHandler m_DblClickDelegate;
+		internal _DctCalendarEvents_KeyDownEventHandler m_KeyDownDelegate;
+		internal _DctCalendarEvents_KeyPressEventHandler m_KeyPressDelegate;
+		internal _DctCalendarEvents_KeyUpEventHandler m_KeyUpDelegate;
+		internal _DctCalendarEvents_MouseDownEventHandler m_MouseDownDelegate;
+		internal _DctCalendarEvents_MouseMoveEventHandler m_MouseMoveDelegate;
+		internal _DctCalendarEvents_MouseUpEventHandler m_MouseUpDelegate;
+		internal _DctCalendarEvents_SetTipsEventHandler m_SetTipsDelegate;
+		internal _DctCalendarEvents_CtrlErrorEventHandler m_CtrlErrorDelegate;
+		internal _DctCalendarEvents_DateClickEventHandler m_DateClickDelegate;
+		internal _DctCalendarEvents_DateDblClickEventHandler m_DateDblClickDelegate;
+		internal _DctCalendarEvents_DateChangeEventHandler m_DateChangeDelegate;
+		internal _DctCalendarEvents_DateOverEventHandler m_DateOverDelegate;
+		internal _DctCalendarEvents_FirstDrawEventHandler m_FirstDrawDelegate;
+		internal _DctCalendarEvents_RightClickEventHandler m_RightClickDelegate;
+		internal _DctCalendarEvents_StartDragOutEventHandler m_StartDragOutDelegate;
+		internal _DctCalendarEvents_HeaderClickEventHandler m_HeaderClickDelegate;
+		internal _DctCalendarEvents_DropDateEventHandler m_DropDateDelegate;
+		internal _DctCalendarEvents_PreEditEventHandler m_PreEditDelegate;
+		internal _DctCalendarEvents_KillEditEventHandler m_KillEditDelegate;
+		internal _DctCalendarEvents_EditChangeEventHandler m_EditChangeDelegate;
+		internal _DctCalendarEvents_PrePrintEventHandler m_PrePrintDelegate;
 	}
 }

@@ -1,0 +1,31 @@
+// Stand-in for the Windows host's part that Mono's COM runtime doesn't do: creating an event
+// interface's provider on a control object and adding or removing handlers through it.
+using System;
+using System.Reflection;
+using System.Runtime.InteropServices;
+
+namespace Stubs
+{
+    public static class Host
+    {
+        private const BindingFlags Instance = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+
+        // As the runtime does on the first handler added to an event interface's event: creates
+        // the provider that the interface's ComEventInterface attribute names, on the control.
+        public static IDisposable CreateProvider(Type eventInterface, object control)
+        {
+            var attribute = (ComEventInterfaceAttribute)Attribute.GetCustomAttribute(eventInterface, typeof(ComEventInterfaceAttribute));
+            return (IDisposable)Activator.CreateInstance(attribute.EventProvider, Instance, null, new[] { control }, null);
+        }
+
+        public static void Add(object provider, string eventName, Delegate handler)
+        {
+            provider.GetType().GetMethod("add_" + eventName).Invoke(provider, new object[] { handler });
+        }
+
+        public static void Remove(object provider, string eventName, Delegate handler)
+        {
+            provider.GetType().GetMethod("remove_" + eventName).Invoke(provider, new object[] { handler });
+        }
+    }
+}

@@ -1,14 +1,23 @@
-// Stand-in for the Windows host's part that Mono's COM runtime doesn't do: creating an event
-// interface's provider on a control object and adding or removing handlers through it.
+// Stand-in for the Windows host's part that Mono's AxHost and COM runtime don't do: attaching a
+// control object to a wrapper, and creating an event interface's provider on a control object
+// and adding or removing handlers through it.
 using System;
 using System.Reflection;
 using System.Runtime.InteropServices;
+using System.Windows.Forms;
 
 namespace Stubs
 {
     public static class Host
     {
         private const BindingFlags Instance = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+
+        // As AxHost does after CoCreateInstance: the control becomes the wrapper's ocx.
+        public static void Attach(AxHost wrapper, object control)
+        {
+            typeof(AxHost).GetField("instance", Instance).SetValue(wrapper, control);
+            wrapper.GetType().GetMethod("AttachInterfaces", Instance).Invoke(wrapper, null);
+        }
 
         // As the runtime does on the first handler added to an event interface's event: creates
         // the provider that the interface's ComEventInterface attribute names, on the control.

@@ -1,9 +1,10 @@
 // Stand-in for the Windows host's part that Mono's AxHost and COM runtime don't do: attaching a
-// control object to a wrapper, and creating an event interface's provider on a control object
-// and adding or removing handlers through it.
+// control object to a wrapper, advising a sink on a control's connection point, and creating an
+// event interface's provider on a control object and adding or removing handlers through it.
 using System;
 using System.Reflection;
 using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.ComTypes;
 using System.Windows.Forms;
 
 namespace Stubs
@@ -17,6 +18,16 @@ namespace Stubs
         {
             typeof(AxHost).GetField("instance", Instance).SetValue(wrapper, control);
             wrapper.GetType().GetMethod("AttachInterfaces", Instance).Invoke(wrapper, null);
+        }
+
+        // As AxHost.ConnectionPointCookie does: advises the sink on the event interface's point.
+        public static void Advise(object control, object sink, Type eventInterface)
+        {
+            Guid iid = eventInterface.GUID;
+            IConnectionPoint point;
+            ((IConnectionPointContainer)control).FindConnectionPoint(ref iid, out point);
+            int cookie;
+            point.Advise(sink, out cookie);
         }
 
         // As the runtime does on the first handler added to an event interface's event: creates

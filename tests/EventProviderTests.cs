@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.InteropServices;
 using CTCALENDARLib;
 using MULTIDAYLib;
 using Stubs;
@@ -51,12 +50,11 @@ namespace Tests
 
         // The rules both providers rest on, through their Click and DblClick events.
         [Theory]
-        [InlineData(typeof(_DMultiDayEvents_Event))]
-        [InlineData(typeof(_DctCalendarEvents_Event))]
-        public void EachAddIsOneRegistrationUntilItsRemoveOrDispose(Type eventInterface)
+        [InlineData(typeof(_DMultiDayEvents_Event), typeof(_DMultiDayEvents))]
+        [InlineData(typeof(_DctCalendarEvents_Event), typeof(_DctCalendarEvents))]
+        public void EachAddIsOneRegistrationUntilItsRemoveOrDispose(Type eventInterface, Type sourceInterface)
         {
-            var attribute = (ComEventInterfaceAttribute)Attribute.GetCustomAttribute(eventInterface, typeof(ComEventInterfaceAttribute));
-            var control = new ControlEvents(attribute.SourceInterface);
+            var control = new ControlEvents(sourceInterface);
             var provider = Host.CreateProvider(eventInterface, control);
             int clicks = 0, doubleClicks = 0;
             Delegate click = Handler(eventInterface, "Click", () => clicks++);

@@ -43,8 +43,8 @@ namespace Stubs
             sinks.Remove(dwCookie);
         }
 
-        // Calls the event interface's method of that name on every sink advised, in the order
-        // they were advised. Ref arguments come back changed in args.
+        // Calls the event interface's method of that name on every sink still advised. Ref
+        // arguments come back changed in args.
         public void Raise(string eventName, params object[] args)
         {
             var method = eventInterface.GetMethod(eventName);

@@ -9,7 +9,7 @@ namespace MULTIDAYLib
     ///The interface _DMultiDay </summary>
     [ComImport()]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType(((short)(4112)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden)]
     [Guid("282E2FDA-D3DE-45A3-B553-0C4AD59DFC01")]
     public interface _DMultiDay
     {

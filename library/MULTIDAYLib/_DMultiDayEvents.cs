@@ -83,22 +83,22 @@ namespace MULTIDAYLib
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void DrawComplete(short nTopApp, short nBotApp);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        [DispId(0x10)]
+        [DispId(16)]
         void DisplayMenu();
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        [DispId(0x11)]
+        [DispId(17)]
         void VertScroll(short nValue, short nTime);
-        [DispId(0x12)]
+        [DispId(18)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void HorzScroll(short nValue, int nData);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        [DispId(0x13)]
+        [DispId(19)]
         void PrePrint(short nPaperSize, short nOrientation);
         [DispId(20)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void FirstDraw();
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        [DispId(0x15)]
+        [DispId(21)]
         void TimeDblClick(short nStart, short nEnd, short nColumn);
     }
 }

@@ -651,7 +651,7 @@ namespace AxSimpleChart3 {
                 if (ocx == null) {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CaptionFont", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return ((System.Drawing.Font)(GetFontFromIFont(ocx.CaptionFont)));
+                return GetFontFromIFont(ocx.CaptionFont);
             }
             set {
                 if (ocx == null) {
@@ -670,7 +670,7 @@ namespace AxSimpleChart3 {
                 if (ocx == null) {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ItemAxisLabelFont", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return ((System.Drawing.Font)(GetFontFromIFont(ocx.ItemAxisLabelFont)));
+                return GetFontFromIFont(ocx.ItemAxisLabelFont);
             }
             set {
                 if (ocx == null) {
@@ -689,7 +689,7 @@ namespace AxSimpleChart3 {
                 if (ocx == null) {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("UnitAxisLabelFont", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return ((System.Drawing.Font)(GetFontFromIFont(ocx.UnitAxisLabelFont)));
+                return GetFontFromIFont(ocx.UnitAxisLabelFont);
             }
             set {
                 if (ocx == null) {
@@ -708,7 +708,7 @@ namespace AxSimpleChart3 {
                 if (ocx == null) {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ItemFont", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return ((System.Drawing.Font)(GetFontFromIFont(ocx.ItemFont)));
+                return GetFontFromIFont(ocx.ItemFont);
             }
             set {
                 if (ocx == null) {
@@ -727,7 +727,7 @@ namespace AxSimpleChart3 {
                 if (ocx == null) {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("UnitFont", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return ((System.Drawing.Font)(GetFontFromIFont(ocx.UnitFont)));
+                return GetFontFromIFont(ocx.UnitFont);
             }
             set {
                 if (ocx == null) {
@@ -746,7 +746,7 @@ namespace AxSimpleChart3 {
                 if (ocx == null) {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LegendFont", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return ((System.Drawing.Font)(GetFontFromIFont(ocx.LegendFont)));
+                return GetFontFromIFont(ocx.LegendFont);
             }
             set {
                 if (ocx == null) {
@@ -765,7 +765,7 @@ namespace AxSimpleChart3 {
                 if (ocx == null) {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("LegendTitleFont", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return ((System.Drawing.Font)(GetFontFromIFont(ocx.LegendTitleFont)));
+                return GetFontFromIFont(ocx.LegendTitleFont);
             }
             set {
                 if (ocx == null) {
@@ -784,7 +784,7 @@ namespace AxSimpleChart3 {
                 if (ocx == null) {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ConstantLineFont", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return ((System.Drawing.Font)(GetFontFromIFont(ocx.ConstantLineFont)));
+                return GetFontFromIFont(ocx.ConstantLineFont);
             }
             set {
                 if (ocx == null) {
@@ -803,7 +803,7 @@ namespace AxSimpleChart3 {
                 if (ocx == null) {
                     throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ValueTextFont", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return ((System.Drawing.Font)(GetFontFromIFont(ocx.ValueTextFont)));
+                return GetFontFromIFont(ocx.ValueTextFont);
             }
             set {
                 if (ocx == null) {
@@ -824,8 +824,7 @@ namespace AxSimpleChart3 {
             if (ocx == null) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetHTMLImageMap", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = ocx.GetHTMLImageMap(elementID);
-            return returnValue;
+            return ocx.GetHTMLImageMap(elementID);
         }
         
         public virtual void Refresh() {
@@ -839,8 +838,7 @@ namespace AxSimpleChart3 {
             if (ocx == null) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SaveToStream", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object returnValue = ocx.SaveToStream(format);
-            return returnValue;
+            return ocx.SaveToStream(format);
         }
         
         public virtual void About() {

@@ -38,7 +38,7 @@ namespace CTCALENDARLib
             // next add calls Init again.
             m_ConnectionPointContainer.FindConnectionPoint(ref tmp_g, out pCP);
             // This is the field every add and remove uses; once it is set, later adds skip Init.
-            m_ConnectionPoint = ((IConnectionPoint)(pCP));
+            m_ConnectionPoint = pCP;
             // A new list is created on every Init, so helpers from an earlier connection are never
             // carried over. After any completed add or remove, this list and m_ConnectionPoint are
             // either both set or both null.

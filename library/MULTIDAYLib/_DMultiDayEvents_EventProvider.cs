@@ -50,7 +50,7 @@ namespace MULTIDAYLib {
             m_ConnectionPointContainer.FindConnectionPoint(ref eventGuid, out tmp);
             // Stores the connection point that every later Advise and Unadvise call in this class
             // uses.
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmp));
+            m_ConnectionPoint = tmp;
             // A new list is created each time Init runs. Earlier lists are only dropped by a
             // remove_ method after their last helper was taken out, so no registered helper is
             // lost here.

@@ -44,120 +44,120 @@ namespace CTCALENDARLib
 		/// KeyDownイベントハンドラ
 		/// 委譲メソッドを呼び出します。
 		/// </summary>
-		public void KeyDown(ref Int16 a, Int16 b)
+		public void KeyDown(ref Int16 keyCode, Int16 shift)
 		{
 			// 委譲メソッドがあったら呼び出す。
-			if (m_KeyDownDelegate != null) m_KeyDownDelegate(ref a, b);
+			if (m_KeyDownDelegate != null) m_KeyDownDelegate(ref keyCode, shift);
 		}
 
 		/// <summary>
 		/// KeyPressイベントハンドラ
 		/// 委譲メソッドを呼び出します。
 		/// </summary>
-		public void KeyPress(ref Int16 a)
+		public void KeyPress(ref Int16 keyAscii)
 		{
 			// 委譲メソッドがあったら呼び出す。
-			if (m_KeyPressDelegate != null) m_KeyPressDelegate(ref a);
+			if (m_KeyPressDelegate != null) m_KeyPressDelegate(ref keyAscii);
 		}
 
 		/// <summary>
 		/// KeyUpイベントハンドラ
 		/// 委譲メソッドを呼び出します。
 		/// </summary>
-		public void KeyUp(ref Int16 a, Int16 b)
+		public void KeyUp(ref Int16 keyCode, Int16 shift)
 		{
 			// 委譲メソッドがあったら呼び出す。
-			if (m_KeyUpDelegate != null) m_KeyUpDelegate(ref a, b);
+			if (m_KeyUpDelegate != null) m_KeyUpDelegate(ref keyCode, shift);
 		}
 
 		/// <summary>
 		/// MouseDownイベントハンドラ
 		/// 委譲メソッドを呼び出します。
 		/// </summary>
-		public void MouseDown(Int16 a, Int16 b, Int32 c, Int32 d)
+		public void MouseDown(Int16 button, Int16 shift, Int32 x, Int32 y)
 		{
 			// 委譲メソッドがあったら呼び出す。
-			if (m_MouseDownDelegate != null) m_MouseDownDelegate(a, b, c, d);
+			if (m_MouseDownDelegate != null) m_MouseDownDelegate(button, shift, x, y);
 		}
 
 		/// <summary>
 		/// MouseMoveイベントハンドラ
 		/// 委譲メソッドを呼び出します。
 		/// </summary>
-		public void MouseMove(Int16 a, Int16 b, Int32 c, Int32 d)
+		public void MouseMove(Int16 button, Int16 shift, Int32 x, Int32 y)
 		{
 			// 委譲メソッドがあったら呼び出す。
-			if (m_MouseMoveDelegate != null) m_MouseMoveDelegate(a, b, c, d);
+			if (m_MouseMoveDelegate != null) m_MouseMoveDelegate(button, shift, x, y);
 		}
 
 		/// <summary>
 		/// MouseUpイベントハンドラ
 		/// 委譲メソッドを呼び出します。
 		/// </summary>
-		public void MouseUp(Int16 a, Int16 b, Int32 c, Int32 d)
+		public void MouseUp(Int16 button, Int16 shift, Int32 x, Int32 y)
 		{
 			// 委譲メソッドがあったら呼び出す。
-			if (m_MouseUpDelegate != null) m_MouseUpDelegate(a, b, c, d);
+			if (m_MouseUpDelegate != null) m_MouseUpDelegate(button, shift, x, y);
 		}
 
 		/// <summary>
 		/// SetTipsイベントハンドラ
 		/// 委譲メソッドを呼び出します。
 		/// </summary>
-		public void SetTips(Int16 a, Int32 b)
+		public void SetTips(Int16 nRow, Int32 nDate)
 		{
 			// 委譲メソッドがあったら呼び出す。
-			if (m_SetTipsDelegate != null) m_SetTipsDelegate(a, b);
+			if (m_SetTipsDelegate != null) m_SetTipsDelegate(nRow, nDate);
 		}
 
 		/// <summary>
 		/// CtrlErrorイベントハンドラ
 		/// 委譲メソッドを呼び出します。
 		/// </summary>
-		public void CtrlError(Int16 a, Int16 b)
+		public void CtrlError(Int16 nError, Int16 nPosn)
 		{
 			// 委譲メソッドがあったら呼び出す。
-			if (m_CtrlErrorDelegate != null) m_CtrlErrorDelegate(a, b);
+			if (m_CtrlErrorDelegate != null) m_CtrlErrorDelegate(nError, nPosn);
 		}
 
 		/// <summary>
 		/// DateClickイベントハンドラ
 		/// 委譲メソッドを呼び出します。
 		/// </summary>
-		public void DateClick(Int32 a)
+		public void DateClick(Int32 nDate)
 		{
 			// 委譲メソッドがあったら呼び出す。
-			if (m_DateClickDelegate != null) m_DateClickDelegate(a);
+			if (m_DateClickDelegate != null) m_DateClickDelegate(nDate);
 		}
 
 		/// <summary>
 		/// DateDblClickイベントハンドラ
 		/// 委譲メソッドを呼び出します。
 		/// </summary>
-		public void DateDblClick(Int32 a)
+		public void DateDblClick(Int32 nDate)
 		{
 			// 委譲メソッドがあったら呼び出す。
-			if (m_DateDblClickDelegate != null) m_DateDblClickDelegate(a);
+			if (m_DateDblClickDelegate != null) m_DateDblClickDelegate(nDate);
 		}
 
 		/// <summary>
 		/// DateChangeイベントハンドラ
 		/// 委譲メソッドを呼び出します。
 		/// </summary>
-		public void DateChange(Int32 a)
+		public void DateChange(Int32 nDate)
 		{
 			// 委譲メソッドがあったら呼び出す。
-			if (m_DateChangeDelegate != null) m_DateChangeDelegate(a);
+			if (m_DateChangeDelegate != null) m_DateChangeDelegate(nDate);
 		}
 
 		/// <summary>
 		/// DateOverイベントハンドラ
 		/// 委譲メソッドを呼び出します。
 		/// </summary>
-		public void DateOver(Int32 a)
+		public void DateOver(Int32 nDate)
 		{
 			// 委譲メソッドがあったら呼び出す。
-			if (m_DateOverDelegate != null) m_DateOverDelegate(a);
+			if (m_DateOverDelegate != null) m_DateOverDelegate(nDate);
 		}
 
 		/// <summary>
@@ -174,10 +174,10 @@ namespace CTCALENDARLib
 		/// RightClickイベントハンドラ
 		/// 委譲メソッドを呼び出します。
 		/// </summary>
-		public void RightClick(Int32 a)
+		public void RightClick(Int32 nDate)
 		{
 			// 委譲メソッドがあったら呼び出す。
-			if (m_RightClickDelegate != null) m_RightClickDelegate(a);
+			if (m_RightClickDelegate != null) m_RightClickDelegate(nDate);
 		}
 
 		/// <summary>
@@ -194,60 +194,60 @@ namespace CTCALENDARLib
 		/// HeaderClickイベントハンドラ
 		/// 委譲メソッドを呼び出します。
 		/// </summary>
-		public void HeaderClick(Int16 a)
+		public void HeaderClick(Int16 nColumn)
 		{
 			// 委譲メソッドがあったら呼び出す。
-			if (m_HeaderClickDelegate != null) m_HeaderClickDelegate(a);
+			if (m_HeaderClickDelegate != null) m_HeaderClickDelegate(nColumn);
 		}
 
 		/// <summary>
 		/// DropDateイベントハンドラ
 		/// 委譲メソッドを呼び出します。
 		/// </summary>
-		public void DropDate(Int32 a, Int16 b)
+		public void DropDate(Int32 nDate, Int16 nState)
 		{
 			// 委譲メソッドがあったら呼び出す。
-			if (m_DropDateDelegate != null) m_DropDateDelegate(a, b);
+			if (m_DropDateDelegate != null) m_DropDateDelegate(nDate, nState);
 		}
 
 		/// <summary>
 		/// PreEditイベントハンドラ
 		/// 委譲メソッドを呼び出します。
 		/// </summary>
-		public void PreEdit(Int32 a)
+		public void PreEdit(Int32 nDate)
 		{
 			// 委譲メソッドがあったら呼び出す。
-			if (m_PreEditDelegate != null) m_PreEditDelegate(a);
+			if (m_PreEditDelegate != null) m_PreEditDelegate(nDate);
 		}
 
 		/// <summary>
 		/// KillEditイベントハンドラ
 		/// 委譲メソッドを呼び出します。
 		/// </summary>
-		public void KillEdit(Int32 a)
+		public void KillEdit(Int32 nDate)
 		{
 			// 委譲メソッドがあったら呼び出す。
-			if (m_KillEditDelegate != null) m_KillEditDelegate(a);
+			if (m_KillEditDelegate != null) m_KillEditDelegate(nDate);
 		}
 
 		/// <summary>
 		/// EditChangeイベントハンドラ
 		/// 委譲メソッドを呼び出します。
 		/// </summary>
-		public void EditChange(Int32 a, String b)
+		public void EditChange(Int32 nDate, String strText)
 		{
 			// 委譲メソッドがあったら呼び出す。
-			if (m_EditChangeDelegate != null) m_EditChangeDelegate(a, b);
+			if (m_EditChangeDelegate != null) m_EditChangeDelegate(nDate, strText);
 		}
 
 		/// <summary>
 		/// PrePrintイベントハンドラ
 		/// 委譲メソッドを呼び出します。
 		/// </summary>
-		public void PrePrint(Int16 a, Int16 b)
+		public void PrePrint(Int16 nPaperSize, Int16 nOrientation)
 		{
 			// 委譲メソッドがあったら呼び出す。
-			if (m_PrePrintDelegate != null) m_PrePrintDelegate(a, b);
+			if (m_PrePrintDelegate != null) m_PrePrintDelegate(nPaperSize, nOrientation);
 		}
 
 		#endregion

@@ -27,18 +27,18 @@ namespace CTCALENDARLib
         /// </summary>
         private void Init()
         {
-            IConnectionPoint pCP = null;
+            IConnectionPoint connectionPoint = null;
             // The identifier is built from a fixed 16-byte array, and the Guid(byte[]) constructor
             // requires exactly 16 bytes. FindConnectionPoint only succeeds if the container
             // exposes a connection point for this identifier.
-            System.Guid tmp_g = new System.Guid(new byte[
+            System.Guid eventGuid = new System.Guid(new byte[
                     16] {108, 221, 26, 121, 113, 3, 1, 75, 185, 158, 139, 87, 237, 9, 107, 92});
             // FindConnectionPoint takes the identifier by ref, as its signature requires. A
             // failing HRESULT surfaces as an exception here, leaving m_ConnectionPoint null so the
             // next add calls Init again.
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmp_g, out pCP);
+            m_ConnectionPointContainer.FindConnectionPoint(ref eventGuid, out connectionPoint);
             // This is the field every add and remove uses; once it is set, later adds skip Init.
-            m_ConnectionPoint = pCP;
+            m_ConnectionPoint = connectionPoint;
             // A new list is created on every Init, so helpers from an earlier connection are never
             // carried over. After any completed add or remove, this list and m_ConnectionPoint are
             // either both set or both null.
@@ -1592,11 +1592,11 @@ namespace CTCALENDARLib
             {
                 if ((m_ConnectionPoint != null))
                 {
-                    int cnt = m_aEventSinkHelpers.Count;
-                    for (int index = 0; (index < cnt); index = (index + 1))
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int index = 0; (index < count); index = (index + 1))
                     {
-                        _DctCalendarEvents_SinkHelper helper = ((_DctCalendarEvents_SinkHelper)(m_aEventSinkHelpers[index]));
-                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        _DctCalendarEvents_SinkHelper sinkHelper = ((_DctCalendarEvents_SinkHelper)(m_aEventSinkHelpers[index]));
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                     }
                     Marshal.ReleaseComObject(m_ConnectionPoint);
                 }

@@ -23,7 +23,7 @@ namespace MULTIDAYLib {
         private void Init() {
             // Receives the connection point from FindConnectionPoint. It stays null until that
             // call returns.
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
             // The sixteen bytes are in the order Guid(byte[]) expects and form the event interface
             // ID that FindConnectionPoint looks up. Reordering them would ask the container for a
             // different interface.
@@ -47,10 +47,10 @@ namespace MULTIDAYLib {
             // FindConnectionPoint on the ComTypes interface returns no HRESULT, so a failure
             // surfaces as an exception. When that happens, neither field below is assigned and the
             // provider stays in its uninitialised state.
-            m_ConnectionPointContainer.FindConnectionPoint(ref eventGuid, out tmp);
+            m_ConnectionPointContainer.FindConnectionPoint(ref eventGuid, out connectionPoint);
             // Stores the connection point that every later Advise and Unadvise call in this class
             // uses.
-            m_ConnectionPoint = tmp;
+            m_ConnectionPoint = connectionPoint;
             // A new list is created each time Init runs. Earlier lists are only dropped by a
             // remove_ method after their last helper was taken out, so no registered helper is
             // lost here.
@@ -77,14 +77,14 @@ namespace MULTIDAYLib {
                 // field is set here, which is how remove_Click later tells its helpers apart from
                 // those of other events.
                 _DMultiDayEvents_SinkHelper helper = new _DMultiDayEvents_SinkHelper();
-                int tmp;
+                int cookie;
                 // Advise registers the helper and returns a cookie that identifies this one
                 // registration. If Advise throws, the finally block still releases the lock and
                 // the helper never reaches the list.
-                m_ConnectionPoint.Advise(helper, out tmp);
+                m_ConnectionPoint.Advise(helper, out cookie);
                 // The cookie is kept on the helper because remove_Click passes exactly this value
                 // to Unadvise to end the registration.
-                helper.m_dwCookie = tmp;
+                helper.m_dwCookie = cookie;
                 helper.m_ClickDelegate = handler;
                 // The helper is listed only after Advise succeeded, so every entry in the list has
                 // a registration and a cookie.
@@ -166,11 +166,11 @@ namespace MULTIDAYLib {
                     Init();
                 }
                 _DMultiDayEvents_SinkHelper helper = new _DMultiDayEvents_SinkHelper();
-                int tmp;
+                int cookie;
                 // The connection point is read from the field inside the lock. It is therefore
                 // either the one Init just created or the one existing subscriptions already use.
-                m_ConnectionPoint.Advise(helper, out tmp);
-                helper.m_dwCookie = tmp;
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_DblClickDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -226,9 +226,9 @@ namespace MULTIDAYLib {
                     Init();
                 }
                 _DMultiDayEvents_SinkHelper helper = new _DMultiDayEvents_SinkHelper();
-                int tmp;
-                m_ConnectionPoint.Advise(helper, out tmp);
-                helper.m_dwCookie = tmp;
+                int cookie;
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_KeyDownDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -284,9 +284,9 @@ namespace MULTIDAYLib {
                     Init();
                 }
                 _DMultiDayEvents_SinkHelper helper = new _DMultiDayEvents_SinkHelper();
-                int tmp;
-                m_ConnectionPoint.Advise(helper, out tmp);
-                helper.m_dwCookie = tmp;
+                int cookie;
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_KeyPressDelegate = handler;
                 // Keeping the helper in the list is what lets remove_KeyPress find it and its
                 // cookie later.
@@ -331,8 +331,8 @@ namespace MULTIDAYLib {
             }
         }
         /// <summary>
-        /// Registers a KeyUp handler through its own helper. The cookie arrives in tmp through the
-        /// out parameter and is copied onto the helper before the helper is listed.
+        /// Registers a KeyUp handler through its own helper. The cookie arrives through the out
+        /// parameter and is copied onto the helper before the helper is listed.
         /// </summary>
         public void add_KeyUp(_DMultiDayEvents_KeyUpEventHandler handler) {
             System.Threading.Monitor.Enter(this);
@@ -341,9 +341,9 @@ namespace MULTIDAYLib {
                     Init();
                 }
                 _DMultiDayEvents_SinkHelper helper = new _DMultiDayEvents_SinkHelper();
-                int tmp;
-                m_ConnectionPoint.Advise(helper, out tmp);
-                helper.m_dwCookie = tmp;
+                int cookie;
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_KeyUpDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -396,9 +396,9 @@ namespace MULTIDAYLib {
                     Init();
                 }
                 _DMultiDayEvents_SinkHelper helper = new _DMultiDayEvents_SinkHelper();
-                int tmp;
-                m_ConnectionPoint.Advise(helper, out tmp);
-                helper.m_dwCookie = tmp;
+                int cookie;
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 // Only this field of the helper is filled, which is what lets remove_MouseDown
                 // pick out its own helpers.
                 helper.m_MouseDownDelegate = handler;
@@ -453,9 +453,9 @@ namespace MULTIDAYLib {
                     Init();
                 }
                 _DMultiDayEvents_SinkHelper helper = new _DMultiDayEvents_SinkHelper();
-                int tmp;
-                m_ConnectionPoint.Advise(helper, out tmp);
-                helper.m_dwCookie = tmp;
+                int cookie;
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_MouseMoveDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -508,9 +508,9 @@ namespace MULTIDAYLib {
                     Init();
                 }
                 _DMultiDayEvents_SinkHelper helper = new _DMultiDayEvents_SinkHelper();
-                int tmp;
-                m_ConnectionPoint.Advise(helper, out tmp);
-                helper.m_dwCookie = tmp;
+                int cookie;
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_MouseUpDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -563,9 +563,9 @@ namespace MULTIDAYLib {
                     Init();
                 }
                 _DMultiDayEvents_SinkHelper helper = new _DMultiDayEvents_SinkHelper();
-                int tmp;
-                m_ConnectionPoint.Advise(helper, out tmp);
-                helper.m_dwCookie = tmp;
+                int cookie;
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_CtrlErrorDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -618,9 +618,9 @@ namespace MULTIDAYLib {
                     Init();
                 }
                 _DMultiDayEvents_SinkHelper helper = new _DMultiDayEvents_SinkHelper();
-                int tmp;
-                m_ConnectionPoint.Advise(helper, out tmp);
-                helper.m_dwCookie = tmp;
+                int cookie;
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_ColorLineDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -674,9 +674,9 @@ namespace MULTIDAYLib {
                     Init();
                 }
                 _DMultiDayEvents_SinkHelper helper = new _DMultiDayEvents_SinkHelper();
-                int tmp;
-                m_ConnectionPoint.Advise(helper, out tmp);
-                helper.m_dwCookie = tmp;
+                int cookie;
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_AppSelectDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -729,9 +729,9 @@ namespace MULTIDAYLib {
                     Init();
                 }
                 _DMultiDayEvents_SinkHelper helper = new _DMultiDayEvents_SinkHelper();
-                int tmp;
-                m_ConnectionPoint.Advise(helper, out tmp);
-                helper.m_dwCookie = tmp;
+                int cookie;
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 // Stored after the cookie, but both assignments happen before the helper becomes
                 // visible in the list.
                 helper.m_AppUnSelectDelegate = handler;
@@ -785,9 +785,9 @@ namespace MULTIDAYLib {
                     Init();
                 }
                 _DMultiDayEvents_SinkHelper helper = new _DMultiDayEvents_SinkHelper();
-                int tmp;
-                m_ConnectionPoint.Advise(helper, out tmp);
-                helper.m_dwCookie = tmp;
+                int cookie;
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 // Only the AppPreSelect field is set, so remove_AppPreSelect is the only remove
                 // method that can match this helper.
                 helper.m_AppPreSelectDelegate = handler;
@@ -843,9 +843,9 @@ namespace MULTIDAYLib {
                     Init();
                 }
                 _DMultiDayEvents_SinkHelper helper = new _DMultiDayEvents_SinkHelper();
-                int tmp;
-                m_ConnectionPoint.Advise(helper, out tmp);
-                helper.m_dwCookie = tmp;
+                int cookie;
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_TextChangeDelegate = handler;
                 // The list now owns the helper; no other reference to it is kept in this class.
                 m_aEventSinkHelpers.Add(helper);
@@ -899,9 +899,9 @@ namespace MULTIDAYLib {
                     Init();
                 }
                 _DMultiDayEvents_SinkHelper helper = new _DMultiDayEvents_SinkHelper();
-                int tmp;
-                m_ConnectionPoint.Advise(helper, out tmp);
-                helper.m_dwCookie = tmp;
+                int cookie;
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_AppDblClickDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -954,9 +954,9 @@ namespace MULTIDAYLib {
                     Init();
                 }
                 _DMultiDayEvents_SinkHelper helper = new _DMultiDayEvents_SinkHelper();
-                int tmp;
-                m_ConnectionPoint.Advise(helper, out tmp);
-                helper.m_dwCookie = tmp;
+                int cookie;
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_TimeSelectDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -1009,9 +1009,9 @@ namespace MULTIDAYLib {
                     Init();
                 }
                 _DMultiDayEvents_SinkHelper helper = new _DMultiDayEvents_SinkHelper();
-                int tmp;
-                m_ConnectionPoint.Advise(helper, out tmp);
-                helper.m_dwCookie = tmp;
+                int cookie;
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_StartDragOutDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -1063,9 +1063,9 @@ namespace MULTIDAYLib {
                     Init();
                 }
                 _DMultiDayEvents_SinkHelper helper = new _DMultiDayEvents_SinkHelper();
-                int tmp;
-                m_ConnectionPoint.Advise(helper, out tmp);
-                helper.m_dwCookie = tmp;
+                int cookie;
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_AddAppointmentDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -1118,9 +1118,9 @@ namespace MULTIDAYLib {
                     Init();
                 }
                 _DMultiDayEvents_SinkHelper helper = new _DMultiDayEvents_SinkHelper();
-                int tmp;
-                m_ConnectionPoint.Advise(helper, out tmp);
-                helper.m_dwCookie = tmp;
+                int cookie;
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_AppChangedDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -1174,9 +1174,9 @@ namespace MULTIDAYLib {
                     Init();
                 }
                 _DMultiDayEvents_SinkHelper helper = new _DMultiDayEvents_SinkHelper();
-                int tmp;
-                m_ConnectionPoint.Advise(helper, out tmp);
-                helper.m_dwCookie = tmp;
+                int cookie;
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_TimeChangeDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -1229,9 +1229,9 @@ namespace MULTIDAYLib {
                     Init();
                 }
                 _DMultiDayEvents_SinkHelper helper = new _DMultiDayEvents_SinkHelper();
-                int tmp;
-                m_ConnectionPoint.Advise(helper, out tmp);
-                helper.m_dwCookie = tmp;
+                int cookie;
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_AppPreDropDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -1283,9 +1283,9 @@ namespace MULTIDAYLib {
                     Init();
                 }
                 _DMultiDayEvents_SinkHelper helper = new _DMultiDayEvents_SinkHelper();
-                int tmp;
-                m_ConnectionPoint.Advise(helper, out tmp);
-                helper.m_dwCookie = tmp;
+                int cookie;
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_DropListDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -1338,9 +1338,9 @@ namespace MULTIDAYLib {
                     Init();
                 }
                 _DMultiDayEvents_SinkHelper helper = new _DMultiDayEvents_SinkHelper();
-                int tmp;
-                m_ConnectionPoint.Advise(helper, out tmp);
-                helper.m_dwCookie = tmp;
+                int cookie;
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_DrawCompleteDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -1392,9 +1392,9 @@ namespace MULTIDAYLib {
                     Init();
                 }
                 _DMultiDayEvents_SinkHelper helper = new _DMultiDayEvents_SinkHelper();
-                int tmp;
-                m_ConnectionPoint.Advise(helper, out tmp);
-                helper.m_dwCookie = tmp;
+                int cookie;
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_DisplayMenuDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -1447,9 +1447,9 @@ namespace MULTIDAYLib {
                     Init();
                 }
                 _DMultiDayEvents_SinkHelper helper = new _DMultiDayEvents_SinkHelper();
-                int tmp;
-                m_ConnectionPoint.Advise(helper, out tmp);
-                helper.m_dwCookie = tmp;
+                int cookie;
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_VertScrollDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -1502,9 +1502,9 @@ namespace MULTIDAYLib {
                     Init();
                 }
                 _DMultiDayEvents_SinkHelper helper = new _DMultiDayEvents_SinkHelper();
-                int tmp;
-                m_ConnectionPoint.Advise(helper, out tmp);
-                helper.m_dwCookie = tmp;
+                int cookie;
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_HorzScrollDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -1557,9 +1557,9 @@ namespace MULTIDAYLib {
                     Init();
                 }
                 _DMultiDayEvents_SinkHelper helper = new _DMultiDayEvents_SinkHelper();
-                int tmp;
-                m_ConnectionPoint.Advise(helper, out tmp);
-                helper.m_dwCookie = tmp;
+                int cookie;
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_PrePrintDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -1612,9 +1612,9 @@ namespace MULTIDAYLib {
                     Init();
                 }
                 _DMultiDayEvents_SinkHelper helper = new _DMultiDayEvents_SinkHelper();
-                int tmp;
-                m_ConnectionPoint.Advise(helper, out tmp);
-                helper.m_dwCookie = tmp;
+                int cookie;
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_FirstDrawDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
@@ -1667,9 +1667,9 @@ namespace MULTIDAYLib {
                     Init();
                 }
                 _DMultiDayEvents_SinkHelper helper = new _DMultiDayEvents_SinkHelper();
-                int tmp;
-                m_ConnectionPoint.Advise(helper, out tmp);
-                helper.m_dwCookie = tmp;
+                int cookie;
+                m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
                 helper.m_TimeDblClickDelegate = handler;
                 m_aEventSinkHelpers.Add(helper);
             }
